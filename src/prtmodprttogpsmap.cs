@@ -4,10 +4,8 @@ using System.Web.Profile;
 using System.Collections.Generic;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.State;
-using Ramco.VW.RT.TypeLib;
 using System.Web;
 using System.Xml;
-using Plf.Ramco.VC.CalloutInterface;
 using Plf.Ramco.WebCallout.Interface;
 
 
