@@ -1953,7 +1953,7 @@ namespace prtmodmaininfo_
 				// call.
 				IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5" );
 			}
-			catch(System.Exception ex)
+			catch(System.Exception)
 			{
 			}
 		}
