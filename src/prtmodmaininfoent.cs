@@ -2636,7 +2636,7 @@ namespace prtmodmaininfo_
         }
         #endregion
         
-        #region BeginExecuteServiceAfterContext
+        #region BeginPerformTask_After_ExecuteService
 
         /// <summary>
         /// Runs after the asynchronous service call. bServiceResult is not changed.

@@ -1959,7 +1959,7 @@ namespace prtmodmaininfo_
 		}
 		#endregion
 
-		#region PerformTask,ExecuteService & SetVariable
+		#region PerformTask,ExecuteService
 		/// <summary>
 		/// The Begin and End hooks below have no try and call no FillMessageObject. An exception
 		/// raised in one of them reaches the caller directly, and no entry is added to the session
